@@ -2,7 +2,6 @@ using System;
 using System.Runtime.CompilerServices;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using MELRERO.Characters.ApplicationBusinessRules;
@@ -74,11 +73,22 @@ namespace MELRERO.Effects.FrameworksAndDrivers
 			Il2CppClassPointerStore<BodyEffectTarget>.NativeClassPtr = IL2CPP.GetIl2CppClass("MELRERO.Effects.FrameworksAndDrivers.dll", "MELRERO.Effects.FrameworksAndDrivers", "BodyEffectTarget");
 			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<BodyEffectTarget>.NativeClassPtr);
 			BodyEffectTarget.NativeFieldInfoPtr__getPosition = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BodyEffectTarget>.NativeClassPtr, "_getPosition");
-			// The constructor handle taking a body and a place is resolved, but no managed
-			// constructor here calls it, so instances come only from existing pointers.
+			// The constructor handle taking a body and a place is the one that the managed
+			// constructor of the same signature invokes.
 			BodyEffectTarget.NativeMethodInfoPtr__ctor_Public_Void_ICharacterBody_CharacterBodyPlace_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BodyEffectTarget>.NativeClassPtr, 100663303);
 			BodyEffectTarget.NativeMethodInfoPtr_GetTargetPosition_Public_Virtual_Final_New_Vector3_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BodyEffectTarget>.NativeClassPtr, 100663304);
 			BodyEffectTarget.NativeMethodInfoPtr_IsTargetAlive_Public_Virtual_Final_New_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BodyEffectTarget>.NativeClassPtr, 100663305);
+		}
+
+		[CallerCount(0)]
+		public unsafe BodyEffectTarget(ICharacterBody characterBody, CharacterBodyPlace place) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<BodyEffectTarget>.NativeClassPtr))
+		{
+			IntPtr* ptr = stackalloc IntPtr[2];
+			*ptr = IL2CPP.Il2CppObjectBaseToPtr(characterBody);
+			ptr[1] = (IntPtr)(&place);
+			IntPtr exception;
+			IL2CPP.il2cpp_runtime_invoke(BodyEffectTarget.NativeMethodInfoPtr__ctor_Public_Void_ICharacterBody_CharacterBodyPlace_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>

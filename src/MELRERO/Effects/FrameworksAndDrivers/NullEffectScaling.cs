@@ -2,10 +2,8 @@ using System;
 using System.Runtime.CompilerServices;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using MELRERO.Effects.ApplicationBusinessRules;
 using UnityEngine;
 
 namespace MELRERO.Effects.FrameworksAndDrivers
@@ -53,6 +51,18 @@ namespace MELRERO.Effects.FrameworksAndDrivers
 			// managed one, leaving the allocated object unconstructed.
 			IL2CPP.il2cpp_runtime_invoke(NullEffectScaling.NativeMethodInfoPtr__ctor_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
+		}
+
+		[CallerCount(0)]
+		public unsafe virtual Vector3 GetScale(Vector3 direction)
+		{
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr* ptr = stackalloc IntPtr[1];
+			*ptr = (IntPtr)(&direction);
+			IntPtr exception;
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NullEffectScaling.NativeMethodInfoPtr_GetScale_Public_Virtual_Final_New_Vector3_Vector3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
+			return *(Vector3*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
 
 		public NullEffectScaling(IntPtr pointer) : base(pointer)

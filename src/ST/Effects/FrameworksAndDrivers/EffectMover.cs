@@ -1,7 +1,5 @@
-using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Runtime;
 using System.Diagnostics.CodeAnalysis;
 using UnityEngine;
 using Il2CppSystem;

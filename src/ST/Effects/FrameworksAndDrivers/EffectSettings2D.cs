@@ -73,6 +73,18 @@ public class EffectSettings2D : UnityEngine.ScriptableObject
         return __result0;
     }
     
+    [Il2CppInterop.Common.Attributes.CallerCount(0)]
+    public static unsafe UnityEngine.Vector3 Mirror(UnityEngine.Vector3 offset)
+    {
+        System.IntPtr exception;
+        void** param = stackalloc void*[1];
+        param[0] = &offset;
+        System.IntPtr returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ST.Effects.FrameworksAndDrivers.EffectSettings2D.NativeMethodInfoPtr_Mirror_Private_Static_Vector3_Vector3_0, System.IntPtr.Zero, param, out exception);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
+        var __result0 = *(UnityEngine.Vector3*) Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(returnValue);
+        return __result0;
+    }
+    
     [Il2CppInterop.Common.Attributes.CallerCount(1)]
     [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 882422, RefRangeEnd = 882423, XrefRangeStart = 882414, XrefRangeEnd = 882422, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public unsafe ST.Effects.FrameworksAndDrivers.IEffectRotating GetEffectRotating()

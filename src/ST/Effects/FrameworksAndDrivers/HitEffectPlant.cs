@@ -34,6 +34,31 @@ public class HitEffectPlant : Il2CppSystem.Object
     {
     }
 
+    [Il2CppInterop.Common.Attributes.CallerCount(0)]
+    public virtual unsafe void Initialize(int id, global::ST.Effects.ApplicationBusinessRules.BaseEffect prefab)
+    {
+        Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        nint exc;
+        nint* __args = stackalloc nint[2];
+        *(nint*)__args = (nint)(&id);
+        *(nint*)(__args + 1) = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(prefab);
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Initialize_Public_Virtual_Final_New_Void_Int32_BaseEffect_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out exc);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
+    [Il2CppInterop.Common.Attributes.CallerCount(0)]
+    public virtual unsafe global::ST.Effects.ApplicationBusinessRules.BaseEffect Create(int id, global::ST.Effects.ApplicationBusinessRules.EffectCreationData effectCreationData)
+    {
+        Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        nint exc;
+        nint* __args = stackalloc nint[2];
+        *(nint*)__args = (nint)(&id);
+        *(nint*)(__args + 1) = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(effectCreationData));
+        var __result = (nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Create_Public_Virtual_Final_New_BaseEffect_Int32_EffectCreationData_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out exc);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
+        return __result == (nint)0 ? null : new global::ST.Effects.ApplicationBusinessRules.BaseEffect(__result);
+    }
+
     public unsafe global::UnityEngine.Transform _parent
     {
         get

@@ -121,7 +121,7 @@ public class HitEffectPool : UniRx.Toolkit.ObjectPool<ST.Effects.ApplicationBusi
     /// </summary>
     [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 882514, XrefRangeEnd = 882518, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     [Il2CppInterop.Common.Attributes.CallerCount(0)]
-    public override unsafe global::ST.Effects.ApplicationBusinessRules.BaseEffect CreateInstance()
+    protected override unsafe global::ST.Effects.ApplicationBusinessRules.BaseEffect CreateInstance()
     {
         // Throws when this wrapper has no native object, before any native call is made.
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);

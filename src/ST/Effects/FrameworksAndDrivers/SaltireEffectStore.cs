@@ -10,7 +10,7 @@ namespace ST.Effects.FrameworksAndDrivers
         private BaseEffect[] _saltireEffects;
         public BaseEffect[] _effects;
 
-        public SaltireEffectStore(BaseEffect leftDownEffect , BaseEffect leftUpEffect) { }
+        public SaltireEffectStore(BaseEffect leftDownEffect , BaseEffect leftUpEffect) { _effects = new[] { leftDownEffect, leftUpEffect }; }
 
         /// <summary>
         /// Returns the stored array itself, so changes made by callers affect this store.

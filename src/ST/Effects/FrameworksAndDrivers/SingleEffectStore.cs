@@ -35,6 +35,36 @@ public class SingleEffectStore : Il2CppSystem.Object
     }
     
     // Methods
+    [Il2CppInterop.Common.Attributes.CallerCount(0)]
+    public virtual unsafe ST.Effects.ApplicationBusinessRules.BaseEffect GetEffect(UnityEngine.Vector3 direction) {
+        Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+        nint exception;
+        System.IntPtr* intPtr = stackalloc nint[1];
+        *intPtr = (nint)(&direction);
+        nint returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(SingleEffectStore.NativeMethodInfoPtr_GetEffect_Public_Virtual_Final_New_BaseEffect_Vector3_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)intPtr, out exception);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
+        ST.Effects.ApplicationBusinessRules.BaseEffect arg;
+        if(returnValue == 0){
+            arg = null;
+        } else {
+            
+            arg = new ST.Effects.ApplicationBusinessRules.BaseEffect(returnValue);
+        }
+        
+        return arg;
+    }
+    
+    [Il2CppInterop.Common.Attributes.CallerCount(0)]
+    public virtual unsafe int GetEffectNumber(UnityEngine.Vector3 direction) {
+        Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+        nint exception;
+        System.IntPtr* intPtr = stackalloc nint[1];
+        *intPtr = (nint)(&direction);
+        nint returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(SingleEffectStore.NativeMethodInfoPtr_GetEffectNumber_Public_Virtual_Final_New_Int32_Vector3_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)intPtr, out exception);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
+        return *(int*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(returnValue);
+    }
+    
     [Il2CppInterop.Common.Attributes.CallerCount(10)]
     [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 3009, RefRangeEnd = 3019, XrefRangeStart = 3009, XrefRangeEnd = 3019, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public virtual unsafe Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<ST.Effects.ApplicationBusinessRules.BaseEffect> GetEffects() {

@@ -37,6 +37,19 @@ public class TargetingMover : MonoBehaviour
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
+	[CallerCount(0)]
+	public static unsafe Vector3 GetRotatedVector(Vector3 current, Vector3 target, float maxDegreesDelta)
+	{
+		IntPtr intPtr;
+		IntPtr* ptr = stackalloc IntPtr[3];
+		*ptr = (IntPtr)(&current);
+		ptr[1] = (IntPtr)(&target);
+		ptr[2] = (IntPtr)(&maxDegreesDelta);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(TargetingMover.NativeMethodInfoPtr_GetRotatedVector_Private_Static_Vector3_Vector3_Vector3_Single_0, IntPtr.Zero, (void**)ptr, out intPtr);
+		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		return *(Vector3*)((void*)IL2CPP.il2cpp_object_unbox(intPtr2));
+	}
+
 	[CallerCount(1)]
 	[CachedScanResults(RefRangeStart = 882734, RefRangeEnd = 882735, XrefRangeStart = 882734, XrefRangeEnd = 882734, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe float GetCurrentSpeed()

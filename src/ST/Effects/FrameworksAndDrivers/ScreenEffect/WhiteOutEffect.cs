@@ -24,6 +24,46 @@ public class WhiteOutEffect : UnityEngine.MonoBehaviour
 
     private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
 
+    [Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
+    public virtual unsafe global::Cysharp.Threading.Tasks.UniTask Show(float targetAlpha, float duration)
+    {
+        Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        nint ___exception_ptr;
+        void* ___args = stackalloc nint[2];
+        ((nint*)___args)[0] = (nint)(&targetAlpha);
+        ((nint*)___args)[1] = (nint)(&duration);
+        nint ___result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(WhiteOutEffect.NativeMethodInfoPtr_Show_Public_Virtual_Final_New_UniTask_Single_Single_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)___args, out ___exception_ptr);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(___exception_ptr);
+        return new global::Cysharp.Threading.Tasks.UniTask(___result);
+    }
+
+    [Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
+    public virtual unsafe global::Cysharp.Threading.Tasks.UniTask Hide(float duration)
+    {
+        Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        nint ___exception_ptr;
+        void* ___args = stackalloc nint[1];
+        ((nint*)___args)[0] = (nint)(&duration);
+        nint ___result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(WhiteOutEffect.NativeMethodInfoPtr_Hide_Public_Virtual_Final_New_UniTask_Single_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)___args, out ___exception_ptr);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(___exception_ptr);
+        return new global::Cysharp.Threading.Tasks.UniTask(___result);
+    }
+
+    [Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
+    public virtual unsafe global::Cysharp.Threading.Tasks.UniTask ShowAndHide(float showDuration, float alpha, float waitDuration, float hideDuration)
+    {
+        Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        nint ___exception_ptr;
+        void* ___args = stackalloc nint[4];
+        ((nint*)___args)[0] = (nint)(&showDuration);
+        ((nint*)___args)[1] = (nint)(&alpha);
+        ((nint*)___args)[2] = (nint)(&waitDuration);
+        ((nint*)___args)[3] = (nint)(&hideDuration);
+        nint ___result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(WhiteOutEffect.NativeMethodInfoPtr_ShowAndHide_Public_Virtual_Final_New_UniTask_Single_Single_Single_Single_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)___args, out ___exception_ptr);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(___exception_ptr);
+        return new global::Cysharp.Threading.Tasks.UniTask(___result);
+    }
+
     /// <summary>
     /// A fresh native object is allocated first, and the wrapper is bound to it. Only then does the
     /// native parameterless constructor run on that object.

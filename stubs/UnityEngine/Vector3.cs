@@ -1,0 +1,20 @@
+// Stand-in for Unity's UnityEngine.Vector3: three blittable floats, laid out as the engine's.
+namespace UnityEngine;
+
+public struct Vector3
+{
+    public float x;
+
+    public float y;
+
+    public float z;
+
+    public Vector3(float x, float y, float z)
+    {
+        this.x = x;
+        this.y = y;
+        this.z = z;
+    }
+
+    public static Vector3 zero => new Vector3(0f, 0f, 0f);
+}
