@@ -26,9 +26,7 @@ namespace ST.Effects.FrameworksAndDrivers {
             // Instantiating through the container lets the new effect receive its injected
             // dependencies; it spawns at the origin with no rotation under the pool's parent
             // transform.
-            var effect = this._diContainer. InstantiatePrefabForComponent<BaseEffect> (this._effectPrefab, Vector3.zero, Quaternion.identity, this._parentTransform);
-
-            return effect;
+            return this._diContainer.InstantiatePrefabForComponent<BaseEffect>(this._effectPrefab, Vector3.zero, Quaternion.identity, this._parentTransform);
         }
     }
 }

@@ -15,12 +15,12 @@ namespace ST.Effects.FrameworksAndDrivers {
         /// No null check here, unlike IsTargetAlive, so callers should confirm the target is alive
         /// first.
         /// </summary>
-        public new Vector3 GetTargetPosition() => this._movingPosition.CurrentPosition;
+        public Vector3 GetTargetPosition() => this._movingPosition.CurrentPosition;
 
         /// <summary>
         /// Checks for null first, so a missing position source reads as a dead target instead of
         /// throwing.
         /// </summary>
-        public new bool IsTargetAlive() => _movingPosition != null && _movingPosition.IsAlive;
+        public bool IsTargetAlive() => _movingPosition != null && _movingPosition.IsAlive;
     }
 }

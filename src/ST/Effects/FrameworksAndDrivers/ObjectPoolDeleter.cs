@@ -14,6 +14,6 @@ namespace ST.Effects.FrameworksAndDrivers {
         /// <summary>
         /// Hands the effect back to the pool for reuse rather than destroying its GameObject.
         /// </summary>
-        public new void Destroy (BaseEffect effect) => this._objectPool.Return(effect);
+        public void Destroy(BaseEffect effect) => this._objectPool.Return(effect);
     }
 }
