@@ -80,7 +80,7 @@ public class EffectSettings : BaseEffectSettings
 		// object.
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
-		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnEnable_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnEnable_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		// A native exception comes back through intPtr and is rethrown here as a managed
 		// exception, before any result is used.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -96,11 +96,10 @@ public class EffectSettings : BaseEffectSettings
 		// The method is resolved against this object's runtime class, so a native override in a
 		// subclass is the one that runs. OnEnable, by contrast, invokes its method pointer
 		// directly.
-		nint num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetEffectPositioning_Public_Virtual_IEffectPositioning_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
+		nint num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetEffectPositioning_Public_Virtual_IEffectPositioning_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		// The exception must be raised before the returned pointer is read, since the result is
 		// not meaningful once the native call has thrown.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
-		nint num2 = num;
 		// A zero native result maps to null rather than to a wrapper around a zero pointer.
 		if (num == 0)
 		{
@@ -108,7 +107,7 @@ public class EffectSettings : BaseEffectSettings
 		}
 		// A new wrapper is built on every call, so two calls can return different wrapper
 		// instances for one native object.
-		return new IEffectPositioning(num2);
+		return new IEffectPositioning(num);
 	}
 
 	[CallerCount(0)]
@@ -116,14 +115,13 @@ public class EffectSettings : BaseEffectSettings
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
-		nint num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetEffectRotating_Public_Virtual_IEffectRotating_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
+		nint num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetEffectRotating_Public_Virtual_IEffectRotating_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
-		nint num2 = num;
 		if (num == 0)
 		{
 			return null;
 		}
-		return new IEffectRotating(num2);
+		return new IEffectRotating(num);
 	}
 
 	[CallerCount(0)]
@@ -134,14 +132,13 @@ public class EffectSettings : BaseEffectSettings
 		IntPtr intPtr = default(IntPtr);
 		// Resolved virtually, like the other getters, so a subclass's scaling override is the one
 		// that runs.
-		nint num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetEffectScaling_Public_Virtual_IEffectScaling_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
+		nint num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetEffectScaling_Public_Virtual_IEffectScaling_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
-		nint num2 = num;
 		if (num == 0)
 		{
 			return null;
 		}
-		return new IEffectScaling(num2);
+		return new IEffectScaling(num);
 	}
 
 	[CallerCount(0)]
@@ -149,16 +146,15 @@ public class EffectSettings : BaseEffectSettings
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
-		nint num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetEffect_Public_Virtual_BaseEffect_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
+		nint num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetEffect_Public_Virtual_BaseEffect_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
-		nint num2 = num;
 		if (num == 0)
 		{
 			return null;
 		}
 		// A new wrapper is built on every call, so compare effects by their native object rather
 		// than by wrapper identity.
-		return new BaseEffect(num2);
+		return new BaseEffect(num);
 	}
 
 	[CallerCount(0)]
@@ -167,10 +163,10 @@ public class EffectSettings : BaseEffectSettings
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
 		// Resolved virtually, so a subclass can override the answer regardless of _isProjectile.
-		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_IsProjectile_Public_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
+		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_IsProjectile_Public_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		// The native method returns a boxed bool, so the value is read from the unboxed payload.
-		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(obj);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(obj);
 	}
 
 	[CallerCount(0)]
@@ -179,9 +175,9 @@ public class EffectSettings : BaseEffectSettings
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
 		// Resolved virtually, so a subclass can override the answer regardless of _useTargeting.
-		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_UseTargeting_Public_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
+		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_UseTargeting_Public_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
-		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(obj);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(obj);
 	}
 
 	/// <summary>
@@ -196,7 +192,7 @@ public class EffectSettings : BaseEffectSettings
 		IntPtr intPtr = default(IntPtr);
 		// The native constructor runs only after the wrapper exists, because the invoke needs this
 		// wrapper's pointer.
-		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -424,7 +420,7 @@ public class EffectSettings : BaseEffectSettings
 			// The store goes through the GC write barrier so the native collector sees the new
 			// reference. A raw pointer write here would bypass it, unlike the value-type setters,
 			// which may write memory directly.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (nint)offset), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (nint)offset), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -481,7 +477,7 @@ public class EffectSettings : BaseEffectSettings
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			uint offset = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__cachedPositioning);
 			// This is a reference store, so it uses the GC write barrier like the _effect setter.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (nint)offset), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (nint)offset), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -506,7 +502,7 @@ public class EffectSettings : BaseEffectSettings
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			uint offset = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__cachedRotating);
 			// This is a reference store, so it uses the GC write barrier like the _effect setter.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (nint)offset), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (nint)offset), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 }
