@@ -15,12 +15,12 @@ namespace ST.Effects.FrameworksAndDrivers
         {
             IntPtr exc = default(IntPtr);
             void** array = stackalloc void*[1];
-            *(void**)array = (void*)IL2CPP.Il2CppObjectBaseToPtr(targetTransform);
+            *array = (void*)IL2CPP.Il2CppObjectBaseToPtr(targetTransform);
             // The native constructor runs on the object already allocated by the chained
             // constructor, with the Transform as its only argument.
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(TransformEffectTarget.NativeMethodInfoPtr__ctor_Public_Void_Transform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out exc);
+            IL2CPP.il2cpp_runtime_invoke(TransformEffectTarget.NativeMethodInfoPtr__ctor_Public_Void_Transform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), array, out exc);
             // Any exception thrown on the native side is rethrown here as a managed exception.
-            Il2CppException.RaiseExceptionIfNecessary((exc));
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         public unsafe Transform _targetTransform
@@ -63,9 +63,8 @@ namespace ST.Effects.FrameworksAndDrivers
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
-            void** ptr = null;
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(TransformEffectTarget.NativeMethodInfoPtr_GetTargetPosition_Public_Virtual_Final_New_Vector3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
-            Il2CppException.RaiseExceptionIfNecessary((exc));
+            IntPtr value = IL2CPP.il2cpp_runtime_invoke(TransformEffectTarget.NativeMethodInfoPtr_GetTargetPosition_Public_Virtual_Final_New_Vector3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
             // The runtime returns value-type results boxed, so the Vector3 is copied out of the
             // box before returning.
             return *(Vector3*)(IL2CPP.il2cpp_object_unbox(value));
@@ -77,9 +76,8 @@ namespace ST.Effects.FrameworksAndDrivers
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
-            void** ptr = null;
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(TransformEffectTarget.NativeMethodInfoPtr_IsTargetAlive_Public_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
-            Il2CppException.RaiseExceptionIfNecessary((exc));
+            IntPtr value = IL2CPP.il2cpp_runtime_invoke(TransformEffectTarget.NativeMethodInfoPtr_IsTargetAlive_Public_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
             // The bool result arrives boxed like any value type and is unboxed the same way.
             return *(bool*)(IL2CPP.il2cpp_object_unbox(value));
         }
