@@ -24,11 +24,11 @@ public class SingleEffectStore : Il2CppSystem.Object
         nint exception;
         // One argument slot, matching the single effect parameter of the native constructor.
         System.IntPtr* intPtr = stackalloc nint[1];
-        *intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)effect);
+        *intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(effect);
         // The native constructor runs on an object already allocated by the chained constructor
         // above, so the wrapper and the game object share one pointer. Only the effect pointer
         // goes in the argument slot, and a null effect is passed as zero.
-        nint returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(SingleEffectStore.NativeMethodInfoPtr__ctor_Public_Void_BaseEffect_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)intPtr, out exception);
+        nint returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(SingleEffectStore.NativeMethodInfoPtr__ctor_Public_Void_BaseEffect_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
         // Converts any exception thrown inside the game into a managed one before the constructor
         // returns.
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -37,11 +37,11 @@ public class SingleEffectStore : Il2CppSystem.Object
     // Methods
     [Il2CppInterop.Common.Attributes.CallerCount(0)]
     public virtual unsafe ST.Effects.ApplicationBusinessRules.BaseEffect GetEffect(UnityEngine.Vector3 direction) {
-        Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+        Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint exception;
         System.IntPtr* intPtr = stackalloc nint[1];
         *intPtr = (nint)(&direction);
-        nint returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(SingleEffectStore.NativeMethodInfoPtr_GetEffect_Public_Virtual_Final_New_BaseEffect_Vector3_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)intPtr, out exception);
+        nint returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(SingleEffectStore.NativeMethodInfoPtr_GetEffect_Public_Virtual_Final_New_BaseEffect_Vector3_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         ST.Effects.ApplicationBusinessRules.BaseEffect arg;
         if(returnValue == 0){
@@ -56,11 +56,11 @@ public class SingleEffectStore : Il2CppSystem.Object
     
     [Il2CppInterop.Common.Attributes.CallerCount(0)]
     public virtual unsafe int GetEffectNumber(UnityEngine.Vector3 direction) {
-        Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+        Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint exception;
         System.IntPtr* intPtr = stackalloc nint[1];
         *intPtr = (nint)(&direction);
-        nint returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(SingleEffectStore.NativeMethodInfoPtr_GetEffectNumber_Public_Virtual_Final_New_Int32_Vector3_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)intPtr, out exception);
+        nint returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(SingleEffectStore.NativeMethodInfoPtr_GetEffectNumber_Public_Virtual_Final_New_Int32_Vector3_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         return *(int*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(returnValue);
     }
@@ -68,21 +68,19 @@ public class SingleEffectStore : Il2CppSystem.Object
     [Il2CppInterop.Common.Attributes.CallerCount(10)]
     [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 3009, RefRangeEnd = 3019, XrefRangeStart = 3009, XrefRangeEnd = 3019, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public virtual unsafe Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<ST.Effects.ApplicationBusinessRules.BaseEffect> GetEffects() {
-        Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+        Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint exception;
         // The native method takes no arguments, so a null argument list is passed.
-        System.IntPtr* intPtr = null;
-        nint returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(SingleEffectStore.NativeMethodInfoPtr_GetEffects_Public_Virtual_Final_New_Il2CppReferenceArray_1_BaseEffect_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)intPtr, out exception);
+        nint returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(SingleEffectStore.NativeMethodInfoPtr_GetEffects_Public_Virtual_Final_New_Il2CppReferenceArray_1_BaseEffect_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
         // Rethrows a native exception on the managed side before the result is used.
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
-        nint intPtr2 = returnValue;
         Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<ST.Effects.ApplicationBusinessRules.BaseEffect> arg;
         // A zero result means the game returned null, and null is returned unchanged.
         if(returnValue == 0){
             arg = null;
         } else {
             
-            arg = new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<ST.Effects.ApplicationBusinessRules.BaseEffect>(intPtr2);
+            arg = new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<ST.Effects.ApplicationBusinessRules.BaseEffect>(returnValue);
         }
         
         return arg;
@@ -119,7 +117,7 @@ public class SingleEffectStore : Il2CppSystem.Object
             // Reads the raw field in place: the field offset comes from the runtime and is added
             // to this object's native address, so the layout never has to be known here. A zero
             // pointer becomes null instead of a wrapper around address zero.
-            nint num = *(System.IntPtr*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (uint)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(SingleEffectStore.NativeFieldInfoPtr__effect));
+            nint num = *(System.IntPtr*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(SingleEffectStore.NativeFieldInfoPtr__effect));
             ST.Effects.ApplicationBusinessRules.BaseEffect arg;
             if(num == 0){
                 arg = null;
@@ -131,11 +129,11 @@ public class SingleEffectStore : Il2CppSystem.Object
             return arg;
         }
         set {
-            nint intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+            nint intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Assigning through the write barrier, and never by storing the pointer directly, lets
             // the game's garbage collector see the new reference. A null value is converted to a
             // zero pointer, which clears the field.
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (System.IntPtr)((byte*)intPtr + (uint)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(SingleEffectStore.NativeFieldInfoPtr__effect)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (System.IntPtr)((byte*)intPtr + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(SingleEffectStore.NativeFieldInfoPtr__effect)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
     
@@ -144,7 +142,7 @@ public class SingleEffectStore : Il2CppSystem.Object
         get {
             // Reads the _effects reference at its runtime field offset. A zero pointer yields
             // null, so callers must handle a store whose list was never set.
-            nint num = *(System.IntPtr*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (uint)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(SingleEffectStore.NativeFieldInfoPtr__effects));
+            nint num = *(System.IntPtr*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(SingleEffectStore.NativeFieldInfoPtr__effects));
             Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<ST.Effects.ApplicationBusinessRules.BaseEffect> arg;
             if(num == 0){
                 arg = null;
@@ -156,10 +154,10 @@ public class SingleEffectStore : Il2CppSystem.Object
             return arg;
         }
         set {
-            nint intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+            nint intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // As with _effect, the array reference is written through the write barrier so the
             // collector keeps tracking it. Passing null clears the field.
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (System.IntPtr)((byte*)intPtr + (uint)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(SingleEffectStore.NativeFieldInfoPtr__effects)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (System.IntPtr)((byte*)intPtr + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(SingleEffectStore.NativeFieldInfoPtr__effects)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
     
