@@ -27,7 +27,7 @@ public class HitEffectSettings : ScriptableObject
         {
             // The field's offset comes from the native field info, so the address follows the
             // native layout rather than this managed class.
-            IntPtr fieldAddress = (IntPtr)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__hitEffect));
+            IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__hitEffect);
             IntPtr value = *(IntPtr*)fieldAddress;
             BaseEffect result;
             // A zero pointer means no effect is assigned and maps to null instead of a wrapper.
@@ -44,10 +44,9 @@ public class HitEffectSettings : ScriptableObject
         set
         {
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(value);
             // Stores through the runtime's write barrier so the native garbage collector registers
             // the new reference; a plain pointer write could leave it unseen.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((long)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__hitEffect)), intPtr2);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__hitEffect), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -81,8 +80,7 @@ public class HitEffectSettings : ScriptableObject
             }
             else
             {
-                BaseEffect baseEffect = null;
-                result = baseEffect;
+                result = null;
             }
             return result;
         }
