@@ -25,7 +25,7 @@ public class EffectMover : MonoBehaviour
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 882293, XrefRangeEnd = 882296, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe void FixedUpdate()
     {
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FixedUpdate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FixedUpdate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
         // A native exception is rethrown here as a managed one.
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
@@ -33,7 +33,7 @@ public class EffectMover : MonoBehaviour
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 882296, XrefRangeEnd = 882298, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe void Awake()
     {
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Awake_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Awake_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     [CallerCount(0)]
@@ -45,7 +45,7 @@ public class EffectMover : MonoBehaviour
         // The argument is unboxed, so the native method receives a pointer to the struct's data
         // rather than an object; a null wrapper throws here before any native call.
         void** args = stackalloc void*[1] { (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(effectCreationData)) };
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Initialize_Public_Virtual_Final_New_Void_EffectCreationData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Initialize_Public_Virtual_Final_New_Void_EffectCreationData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     [CallerCount(290)]
@@ -54,7 +54,7 @@ public class EffectMover : MonoBehaviour
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<EffectMover>.NativeClassPtr))
     {
         // The native object is allocated first, then its native constructor runs on it.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
