@@ -18,8 +18,8 @@ public class HitEffectPlant : Il2CppSystem.Object
         // One pointer slot per native constructor argument, in declared order: parent first, then
         // diContainer. Reordering the writes would swap the arguments the native constructor sees.
         nint* __args = stackalloc nint[2];
-        *(nint*)__args = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(parent);
-        *(nint*)(__args + 1) = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(diContainer);
+        *__args = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(parent);
+        *(__args + 1) = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(diContainer);
         // The native object is already allocated by the chained constructor; this call runs the
         // native constructor body on it with the two arguments.
         Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Transform_DiContainer_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out exc);
@@ -40,8 +40,8 @@ public class HitEffectPlant : Il2CppSystem.Object
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint exc;
         nint* __args = stackalloc nint[2];
-        *(nint*)__args = (nint)(&id);
-        *(nint*)(__args + 1) = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(prefab);
+        *__args = (nint)(&id);
+        *(__args + 1) = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(prefab);
         Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Initialize_Public_Virtual_Final_New_Void_Int32_BaseEffect_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out exc);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
     }
@@ -52,11 +52,11 @@ public class HitEffectPlant : Il2CppSystem.Object
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint exc;
         nint* __args = stackalloc nint[2];
-        *(nint*)__args = (nint)(&id);
-        *(nint*)(__args + 1) = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(effectCreationData));
-        var __result = (nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Create_Public_Virtual_Final_New_BaseEffect_Int32_EffectCreationData_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out exc);
+        *__args = (nint)(&id);
+        *(__args + 1) = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(effectCreationData));
+        var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Create_Public_Virtual_Final_New_BaseEffect_Int32_EffectCreationData_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out exc);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
-        return __result == (nint)0 ? null : new global::ST.Effects.ApplicationBusinessRules.BaseEffect(__result);
+        return __result == 0 ? null : new global::ST.Effects.ApplicationBusinessRules.BaseEffect(__result);
     }
 
     public unsafe global::UnityEngine.Transform _parent
@@ -69,14 +69,14 @@ public class HitEffectPlant : Il2CppSystem.Object
             var __fieldValue = *(nint*)__fieldField;
             // A zero pointer maps to null; any other value gets a new wrapper each time, so two
             // reads do not give the same managed instance.
-            return __fieldValue == (nint)0 ? null : new global::UnityEngine.Transform(__fieldValue);
+            return __fieldValue == 0 ? null : new global::UnityEngine.Transform(__fieldValue);
         }
         set
         {
             var __fieldPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // The write goes through the native GC write barrier so the native collector tracks
             // the new reference; a plain pointer store would skip that.
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(__fieldPtr, (nint)__fieldPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__parent), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(__fieldPtr, __fieldPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__parent), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -88,12 +88,12 @@ public class HitEffectPlant : Il2CppSystem.Object
         {
             var __fieldField = (Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__diContainer));
             var __fieldValue = *(nint*)__fieldField;
-            return __fieldValue == (nint)0 ? null : new global::Zenject.DiContainer(__fieldValue);
+            return __fieldValue == 0 ? null : new global::Zenject.DiContainer(__fieldValue);
         }
         set
         {
             var __fieldPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(__fieldPtr, (nint)__fieldPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__diContainer), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(__fieldPtr, __fieldPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__diContainer), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -109,12 +109,12 @@ public class HitEffectPlant : Il2CppSystem.Object
         {
             var __fieldField = (Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__hitEffectPools));
             var __fieldValue = *(nint*)__fieldField;
-            return __fieldValue == (nint)0 ? null : new global::Il2CppSystem.Collections.Generic.Dictionary<int, global::ST.Effects.FrameworksAndDrivers.HitEffectPool>(__fieldValue);
+            return __fieldValue == 0 ? null : new global::Il2CppSystem.Collections.Generic.Dictionary<int, global::ST.Effects.FrameworksAndDrivers.HitEffectPool>(__fieldValue);
         }
         set
         {
             var __fieldPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(__fieldPtr, (nint)__fieldPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__hitEffectPools), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(__fieldPtr, __fieldPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__hitEffectPools), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 

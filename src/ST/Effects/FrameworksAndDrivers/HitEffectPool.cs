@@ -16,9 +16,9 @@ public class HitEffectPool : UniRx.Toolkit.ObjectPool<ST.Effects.ApplicationBusi
         // Three argument slots in the native constructor order: parentTransform, diContainer,
         // effectPrefab. Each is written as a raw object pointer, with null passed as zero.
         nint* __args = stackalloc nint[3];
-        *(nint*)__args = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(parentTransform);
-        *(nint*)(__args + 1) = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(diContainer);
-        *(nint*)(__args + 2) = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(effectPrefab);
+        *__args = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(parentTransform);
+        *(__args + 1) = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(diContainer);
+        *(__args + 2) = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(effectPrefab);
         // Runs the native constructor on the object allocated by the chained constructor call; the
         // fields are filled on the native side, not here.
         Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Transform_DiContainer_BaseEffect_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out exc);
@@ -39,13 +39,13 @@ public class HitEffectPool : UniRx.Toolkit.ObjectPool<ST.Effects.ApplicationBusi
             var __fieldField = (Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__parentTransform));
             var __fieldValue = *(nint*)__fieldField;
             // Zero yields null; otherwise a fresh wrapper around the same native Transform.
-            return __fieldValue == (nint)0 ? null : new global::UnityEngine.Transform(__fieldValue);
+            return __fieldValue == 0 ? null : new global::UnityEngine.Transform(__fieldValue);
         }
         set
         {
             var __fieldPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Uses the GC write barrier so the native collector sees the stored reference.
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(__fieldPtr, (nint)__fieldPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__parentTransform), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(__fieldPtr, __fieldPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__parentTransform), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -57,12 +57,12 @@ public class HitEffectPool : UniRx.Toolkit.ObjectPool<ST.Effects.ApplicationBusi
         {
             var __fieldField = (Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__diContainer));
             var __fieldValue = *(nint*)__fieldField;
-            return __fieldValue == (nint)0 ? null : new global::Zenject.DiContainer(__fieldValue);
+            return __fieldValue == 0 ? null : new global::Zenject.DiContainer(__fieldValue);
         }
         set
         {
             var __fieldPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(__fieldPtr, (nint)__fieldPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__diContainer), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(__fieldPtr, __fieldPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__diContainer), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -77,12 +77,12 @@ public class HitEffectPool : UniRx.Toolkit.ObjectPool<ST.Effects.ApplicationBusi
         {
             var __fieldField = (Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__effectPrefab));
             var __fieldValue = *(nint*)__fieldField;
-            return __fieldValue == (nint)0 ? null : new global::ST.Effects.ApplicationBusinessRules.BaseEffect(__fieldValue);
+            return __fieldValue == 0 ? null : new global::ST.Effects.ApplicationBusinessRules.BaseEffect(__fieldValue);
         }
         set
         {
             var __fieldPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(__fieldPtr, (nint)__fieldPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__effectPrefab), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(__fieldPtr, __fieldPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__effectPrefab), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -100,12 +100,12 @@ public class HitEffectPool : UniRx.Toolkit.ObjectPool<ST.Effects.ApplicationBusi
             var __fieldValue = *(nint*)__fieldField;
             // The wrapper is built straight from the pointer as the interface proxy type, with no
             // runtime type check on the native object.
-            return __fieldValue == (nint)0 ? null : new global::ST.Effects.ApplicationBusinessRules.IImmediateEffectDeleter(__fieldValue);
+            return __fieldValue == 0 ? null : new global::ST.Effects.ApplicationBusinessRules.IImmediateEffectDeleter(__fieldValue);
         }
         set
         {
             var __fieldPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(__fieldPtr, (nint)__fieldPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Deleter), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(__fieldPtr, __fieldPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Deleter), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -127,11 +127,11 @@ public class HitEffectPool : UniRx.Toolkit.ObjectPool<ST.Effects.ApplicationBusi
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         // The virtual slot is resolved per call through il2cpp_object_get_virtual_method rather
         // than invoking the stored method handle directly.
-        var __result = (nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CreateInstance_Protected_Virtual_BaseEffect_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var ___exc);
+        var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CreateInstance_Protected_Virtual_BaseEffect_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ___exc);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(___exc);
         // A zero native result comes back as null, so callers must handle a pool that yields no
         // instance.
-        return __result == (nint)0 ? null : new global::ST.Effects.ApplicationBusinessRules.BaseEffect(__result);
+        return __result == 0 ? null : new global::ST.Effects.ApplicationBusinessRules.BaseEffect(__result);
     }
 
     /// <summary>

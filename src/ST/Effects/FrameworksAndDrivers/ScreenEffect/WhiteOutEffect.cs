@@ -77,7 +77,7 @@ public class WhiteOutEffect : UnityEngine.MonoBehaviour
         // The native constructor takes no arguments, so a null argument array is passed. A native
         // exception comes back through the out pointer and is raised as a managed exception on the
         // next line.
-        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(WhiteOutEffect.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out ___exception_ptr);
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(WhiteOutEffect.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ___exception_ptr);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(___exception_ptr);
     }
 
@@ -119,7 +119,7 @@ public class WhiteOutEffect : UnityEngine.MonoBehaviour
             nint num = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(WhiteOutEffect.NativeFieldInfoPtr_whiteImage));
             nint objectPointer = *(nint*)num;
             global::UnityEngine.UI.Image result;
-            if (objectPointer == (nint)0)
+            if (objectPointer == 0)
             {
                 result = null;
             }
@@ -180,7 +180,7 @@ public class WhiteOutEffect : UnityEngine.MonoBehaviour
             // the unboxed payload, not the box itself. Passing the box would shift every field the
             // native code reads by the size of the object header. The step runs against this
             // wrapper's box, so its state changes show up through the properties below.
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(WhiteOutEffect._Show_d__1.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out ___exception_ptr);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(WhiteOutEffect._Show_d__1.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out ___exception_ptr);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(___exception_ptr);
         }
 
@@ -267,7 +267,7 @@ public class WhiteOutEffect : UnityEngine.MonoBehaviour
                 nint num = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(WhiteOutEffect._Show_d__1.NativeFieldInfoPtr___4__this));
                 nint objectPointer = *(nint*)num;
                 global::ST.Effects.FrameworksAndDrivers.ScreenEffect.WhiteOutEffect result;
-                if (objectPointer == (nint)0)
+                if (objectPointer == 0)
                 {
                     result = null;
                 }
@@ -359,7 +359,7 @@ public class WhiteOutEffect : UnityEngine.MonoBehaviour
         {
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint ___exception_ptr;
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(WhiteOutEffect._Hide_d__2.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out ___exception_ptr);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(WhiteOutEffect._Hide_d__2.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out ___exception_ptr);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(___exception_ptr);
         }
 
@@ -422,7 +422,7 @@ public class WhiteOutEffect : UnityEngine.MonoBehaviour
                 nint num = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(WhiteOutEffect._Hide_d__2.NativeFieldInfoPtr___4__this));
                 nint objectPointer = *(nint*)num;
                 global::ST.Effects.FrameworksAndDrivers.ScreenEffect.WhiteOutEffect result;
-                if (objectPointer == (nint)0)
+                if (objectPointer == 0)
                 {
                     result = null;
                 }
@@ -500,7 +500,7 @@ public class WhiteOutEffect : UnityEngine.MonoBehaviour
         {
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint ___exception_ptr;
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(WhiteOutEffect._ShowAndHide_d__3.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out ___exception_ptr);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(WhiteOutEffect._ShowAndHide_d__3.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out ___exception_ptr);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(___exception_ptr);
         }
 
@@ -566,7 +566,7 @@ public class WhiteOutEffect : UnityEngine.MonoBehaviour
                 nint num = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(WhiteOutEffect._ShowAndHide_d__3.NativeFieldInfoPtr___4__this));
                 nint objectPointer = *(nint*)num;
                 global::ST.Effects.FrameworksAndDrivers.ScreenEffect.WhiteOutEffect result;
-                if (objectPointer == (nint)0)
+                if (objectPointer == 0)
                 {
                     result = null;
                 }
