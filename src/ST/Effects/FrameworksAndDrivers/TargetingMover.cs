@@ -47,7 +47,7 @@ public class TargetingMover : MonoBehaviour
 		ptr[2] = (IntPtr)(&maxDegreesDelta);
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(TargetingMover.NativeMethodInfoPtr_GetRotatedVector_Private_Static_Vector3_Vector3_Vector3_Single_0, IntPtr.Zero, (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
-		return *(Vector3*)((void*)IL2CPP.il2cpp_object_unbox(intPtr2));
+		return *(Vector3*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
 
 	[CallerCount(1)]
@@ -60,7 +60,7 @@ public class TargetingMover : MonoBehaviour
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		// The native call returns a boxed float. Unboxing gives a pointer to the raw value, which
 		// is read directly.
-		return *(float*)((void*)IL2CPP.il2cpp_object_unbox(intPtr2));
+		return *(float*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
 
 	[CallerCount(0)]
@@ -130,7 +130,7 @@ public class TargetingMover : MonoBehaviour
 		get
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(TargetingMover.NativeFieldInfoPtr__effectTarget);
-			IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
+			IntPtr intPtr2 = *(IntPtr*)intPtr;
 			// A zero pointer reads as null. Each read builds a fresh wrapper, so two reads are not
 			// reference-equal.
 			return (intPtr2 == IntPtr.Zero) ? null : new IEffectTarget(intPtr2);
@@ -149,7 +149,7 @@ public class TargetingMover : MonoBehaviour
 		get
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(TargetingMover.NativeFieldInfoPtr__transform);
-			IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
+			IntPtr intPtr2 = *(IntPtr*)intPtr;
 			return (intPtr2 == IntPtr.Zero) ? null : new Transform(intPtr2);
 		}
 		set
@@ -165,11 +165,11 @@ public class TargetingMover : MonoBehaviour
 		{
 			// Plain value fields are read and written in place at the field offset. No write
 			// barrier is needed because no reference is stored.
-			return *(float*)((void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(TargetingMover.NativeFieldInfoPtr__maxDegreesDelta)));
+			return *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(TargetingMover.NativeFieldInfoPtr__maxDegreesDelta));
 		}
 		set
 		{
-			*(float*)((void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(TargetingMover.NativeFieldInfoPtr__maxDegreesDelta))) = value;
+			*(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(TargetingMover.NativeFieldInfoPtr__maxDegreesDelta)) = value;
 		}
 	}
 
@@ -177,11 +177,11 @@ public class TargetingMover : MonoBehaviour
 	{
 		get
 		{
-			return *(float*)((void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(TargetingMover.NativeFieldInfoPtr__speed)));
+			return *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(TargetingMover.NativeFieldInfoPtr__speed));
 		}
 		set
 		{
-			*(float*)((void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(TargetingMover.NativeFieldInfoPtr__speed))) = value;
+			*(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(TargetingMover.NativeFieldInfoPtr__speed)) = value;
 		}
 	}
 
@@ -190,11 +190,11 @@ public class TargetingMover : MonoBehaviour
 		get
 		{
 			// Reads a single byte at the field offset.
-			return *(bool*)((void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(TargetingMover.NativeFieldInfoPtr__useSpeedCurve)));
+			return *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(TargetingMover.NativeFieldInfoPtr__useSpeedCurve));
 		}
 		set
 		{
-			*(bool*)((void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(TargetingMover.NativeFieldInfoPtr__useSpeedCurve))) = value;
+			*(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(TargetingMover.NativeFieldInfoPtr__useSpeedCurve)) = value;
 		}
 	}
 
@@ -202,11 +202,11 @@ public class TargetingMover : MonoBehaviour
 	{
 		get
 		{
-			return *(float*)((void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(TargetingMover.NativeFieldInfoPtr__duration)));
+			return *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(TargetingMover.NativeFieldInfoPtr__duration));
 		}
 		set
 		{
-			*(float*)((void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(TargetingMover.NativeFieldInfoPtr__duration))) = value;
+			*(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(TargetingMover.NativeFieldInfoPtr__duration)) = value;
 		}
 	}
 
@@ -215,7 +215,7 @@ public class TargetingMover : MonoBehaviour
 		get
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(TargetingMover.NativeFieldInfoPtr__speedCurve);
-			IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
+			IntPtr intPtr2 = *(IntPtr*)intPtr;
 			return (intPtr2 == IntPtr.Zero) ? null : new AnimationCurve(intPtr2);
 		}
 		set
@@ -233,11 +233,11 @@ public class TargetingMover : MonoBehaviour
 	{
 		get
 		{
-			return *(Vector3*)((void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(TargetingMover.NativeFieldInfoPtr__currentDirection)));
+			return *(Vector3*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(TargetingMover.NativeFieldInfoPtr__currentDirection));
 		}
 		set
 		{
-			*(Vector3*)((void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(TargetingMover.NativeFieldInfoPtr__currentDirection))) = value;
+			*(Vector3*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(TargetingMover.NativeFieldInfoPtr__currentDirection)) = value;
 		}
 	}
 
@@ -245,11 +245,11 @@ public class TargetingMover : MonoBehaviour
 	{
 		get
 		{
-			return *(float*)((void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(TargetingMover.NativeFieldInfoPtr__time)));
+			return *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(TargetingMover.NativeFieldInfoPtr__time));
 		}
 		set
 		{
-			*(float*)((void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(TargetingMover.NativeFieldInfoPtr__time))) = value;
+			*(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(TargetingMover.NativeFieldInfoPtr__time)) = value;
 		}
 	}
 
