@@ -22,7 +22,7 @@ namespace MELRERO.Effects.FrameworksAndDrivers
 				// address; a zero pointer maps to null.
 				IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AnimationEffectScaling.NativeFieldInfoPtr__scales));
 				Il2CppStructArray<Vector3> result;
-				if (!(intPtr == IntPtr.Zero))
+				if (intPtr != IntPtr.Zero)
 				{
 					// The wrapper views the native array in place, so element writes change the
 					// native data directly.
@@ -48,12 +48,11 @@ namespace MELRERO.Effects.FrameworksAndDrivers
 			get
 			{
 				IntPtr value;
-				IL2CPP.il2cpp_field_static_get_value(AnimationEffectScaling.NativeFieldInfoPtr_Scaling, (void*)(&value));
-				IntPtr intPtr = value;
+				IL2CPP.il2cpp_field_static_get_value(AnimationEffectScaling.NativeFieldInfoPtr_Scaling, &value);
 				AnimationEffectScaling result;
-				if (!(intPtr == IntPtr.Zero))
+				if (value != IntPtr.Zero)
 				{
-					result = new AnimationEffectScaling(intPtr);
+					result = new AnimationEffectScaling(value);
 				}
 				else
 				{

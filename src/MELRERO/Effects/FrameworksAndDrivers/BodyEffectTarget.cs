@@ -22,7 +22,7 @@ namespace MELRERO.Effects.FrameworksAndDrivers
 				// A zero field pointer means no position delegate is set and yields null.
 				IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(BodyEffectTarget.NativeFieldInfoPtr__getPosition));
 				Il2CppSystem.Func<Vector3> result;
-				if (!(intPtr == IntPtr.Zero))
+				if (intPtr != IntPtr.Zero)
 				{
 					result = new Il2CppSystem.Func<Vector3>(intPtr);
 				}
@@ -121,7 +121,7 @@ namespace MELRERO.Effects.FrameworksAndDrivers
 					// natively with no body.
 					IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(BodyEffectTarget.__c__DisplayClass1_0.NativeFieldInfoPtr_characterBody));
 					ICharacterBody result;
-					if (!(intPtr == IntPtr.Zero))
+					if (intPtr != IntPtr.Zero)
 					{
 						result = new ICharacterBody(intPtr);
 					}

@@ -21,14 +21,13 @@ namespace MELRERO.Effects.FrameworksAndDrivers
 				IntPtr value;
 				// The static field is read into a local pointer; a zero pointer means the native
 				// field is unset and the property returns null rather than a wrapper.
-				IL2CPP.il2cpp_field_static_get_value(NullEffectScaling.NativeFieldInfoPtr_Scaling, (void*)(&value));
-				IntPtr intPtr = value;
+				IL2CPP.il2cpp_field_static_get_value(NullEffectScaling.NativeFieldInfoPtr_Scaling, &value);
 				NullEffectScaling result;
-				if (!(intPtr == IntPtr.Zero))
+				if (value != IntPtr.Zero)
 				{
 					// Each read builds a fresh wrapper around the same native object, so compare
 					// instances by pointer, not by reference.
-					result = new NullEffectScaling(intPtr);
+					result = new NullEffectScaling(value);
 				}
 				else
 				{
