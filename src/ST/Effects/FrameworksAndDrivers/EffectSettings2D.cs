@@ -54,7 +54,7 @@ public class EffectSettings2D : UnityEngine.ScriptableObject
         // A native exception comes back through the out parameter instead of being thrown, and the
         // next line turns it into a managed exception. Code after that line only runs when the
         // native method completed.
-        System.IntPtr returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ST.Effects.FrameworksAndDrivers.EffectSettings2D.NativeMethodInfoPtr_OnEnable_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exception);
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ST.Effects.FrameworksAndDrivers.EffectSettings2D.NativeMethodInfoPtr_OnEnable_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exception);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
     }
     
@@ -66,11 +66,9 @@ public class EffectSettings2D : UnityEngine.ScriptableObject
         void** param = stackalloc void*[0];
         System.IntPtr returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ST.Effects.FrameworksAndDrivers.EffectSettings2D.NativeMethodInfoPtr_GetEffectPositioning_Public_IEffectPositioning_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exception);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
-        var __returnVal = returnValue;
         // A zero pointer from native code comes back as null. Otherwise a new wrapper is made on
         // each call, so compare results by their native pointer, not by reference.
-        var __result0 = __returnVal == System.IntPtr.Zero ? null : new ST.Effects.FrameworksAndDrivers.IEffectPositioning(__returnVal);
-        return __result0;
+        return returnValue == System.IntPtr.Zero ? null : new ST.Effects.FrameworksAndDrivers.IEffectPositioning(returnValue);
     }
     
     [Il2CppInterop.Common.Attributes.CallerCount(0)]
@@ -81,8 +79,7 @@ public class EffectSettings2D : UnityEngine.ScriptableObject
         param[0] = &offset;
         System.IntPtr returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ST.Effects.FrameworksAndDrivers.EffectSettings2D.NativeMethodInfoPtr_Mirror_Private_Static_Vector3_Vector3_0, System.IntPtr.Zero, param, out exception);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
-        var __result0 = *(UnityEngine.Vector3*) Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(returnValue);
-        return __result0;
+        return *(UnityEngine.Vector3*) Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(returnValue);
     }
     
     [Il2CppInterop.Common.Attributes.CallerCount(1)]
@@ -94,9 +91,7 @@ public class EffectSettings2D : UnityEngine.ScriptableObject
         void** param = stackalloc void*[0];
         System.IntPtr returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ST.Effects.FrameworksAndDrivers.EffectSettings2D.NativeMethodInfoPtr_GetEffectRotating_Public_IEffectRotating_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exception);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
-        var __returnVal = returnValue;
-        var __result0 = __returnVal == System.IntPtr.Zero ? null : new ST.Effects.FrameworksAndDrivers.IEffectRotating(__returnVal);
-        return __result0;
+        return returnValue == System.IntPtr.Zero ? null : new ST.Effects.FrameworksAndDrivers.IEffectRotating(returnValue);
     }
     
     [Il2CppInterop.Common.Attributes.CallerCount(0)]
@@ -108,9 +103,7 @@ public class EffectSettings2D : UnityEngine.ScriptableObject
         void** param = stackalloc void*[0];
         System.IntPtr returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ST.Effects.FrameworksAndDrivers.EffectSettings2D.NativeMethodInfoPtr_GetEffectScaling_Public_IEffectScaling_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exception);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
-        var __returnVal = returnValue;
-        var __result0 = __returnVal == System.IntPtr.Zero ? null : new ST.Effects.FrameworksAndDrivers.IEffectScaling(__returnVal);
-        return __result0;
+        return returnValue == System.IntPtr.Zero ? null : new ST.Effects.FrameworksAndDrivers.IEffectScaling(returnValue);
     }
     
     [Il2CppInterop.Common.Attributes.CallerCount(0)]
@@ -121,9 +114,7 @@ public class EffectSettings2D : UnityEngine.ScriptableObject
         void** param = stackalloc void*[0];
         System.IntPtr returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ST.Effects.FrameworksAndDrivers.EffectSettings2D.NativeMethodInfoPtr_GetEffectStore_Public_IEffectStore_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exception);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
-        var __returnVal = returnValue;
-        var __result0 = __returnVal == System.IntPtr.Zero ? null : new ST.Effects.ApplicationBusinessRules.IEffectStore(__returnVal);
-        return __result0;
+        return returnValue == System.IntPtr.Zero ? null : new ST.Effects.ApplicationBusinessRules.IEffectStore(returnValue);
     }
     
     [Il2CppInterop.Common.Attributes.CallerCount(0)]
@@ -135,8 +126,7 @@ public class EffectSettings2D : UnityEngine.ScriptableObject
         System.IntPtr returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ST.Effects.FrameworksAndDrivers.EffectSettings2D.NativeMethodInfoPtr_IsProjectile_Public_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exception);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         // The runtime returns the bool boxed as an object, so it is unboxed and read as a bool.
-        var __result0 = *(bool*) Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(returnValue);
-        return __result0;
+        return *(bool*) Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(returnValue);
     }
     
     [Il2CppInterop.Common.Attributes.CallerCount(0)]
@@ -147,8 +137,7 @@ public class EffectSettings2D : UnityEngine.ScriptableObject
         void** param = stackalloc void*[0];
         System.IntPtr returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ST.Effects.FrameworksAndDrivers.EffectSettings2D.NativeMethodInfoPtr_UseTargeting_Public_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exception);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
-        var __result0 = *(bool*) Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(returnValue);
-        return __result0;
+        return *(bool*) Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(returnValue);
     }
     
     [Il2CppInterop.Common.Attributes.CallerCount(56)]
@@ -157,7 +146,7 @@ public class EffectSettings2D : UnityEngine.ScriptableObject
     {
         System.IntPtr exception;
         void** param = stackalloc void*[0];
-        System.IntPtr returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ST.Effects.FrameworksAndDrivers.EffectSettings2D.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exception);
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ST.Effects.FrameworksAndDrivers.EffectSettings2D.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exception);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
     }
     
@@ -214,8 +203,7 @@ public class EffectSettings2D : UnityEngine.ScriptableObject
             // field info. For an offset of 24, the value is read at Pointer + 24. The value is
             // copied out, so changing the returned value never changes the asset.
             System.IntPtr fieldPtr = this.Pointer + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ST.Effects.FrameworksAndDrivers.EffectSettings2D.NativeFieldInfoPtr_effectUsageType);
-            var __value = *(ST.Effects.FrameworksAndDrivers.EffectSettings2D.EffectUsageType*)fieldPtr;
-            return __value;
+            return *(ST.Effects.FrameworksAndDrivers.EffectSettings2D.EffectUsageType*)fieldPtr;
         }
         set
         {
@@ -233,8 +221,7 @@ public class EffectSettings2D : UnityEngine.ScriptableObject
             // wrapped in a new managed object on every read, so two reads do not return the same
             // managed instance.
             System.IntPtr objectPointer = *(System.IntPtr*)fieldPtr;
-            var __result = objectPointer == System.IntPtr.Zero ? null : new ST.Effects.ApplicationBusinessRules.BaseEffect(objectPointer);
-            return __result;
+            return objectPointer == System.IntPtr.Zero ? null : new ST.Effects.ApplicationBusinessRules.BaseEffect(objectPointer);
         }
         set
         {
@@ -252,8 +239,7 @@ public class EffectSettings2D : UnityEngine.ScriptableObject
         {
             System.IntPtr fieldPtr = this.Pointer + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ST.Effects.FrameworksAndDrivers.EffectSettings2D.NativeFieldInfoPtr_leftUpEffect);
             System.IntPtr objectPointer = *(System.IntPtr*)fieldPtr;
-            var __result = objectPointer == System.IntPtr.Zero ? null : new ST.Effects.ApplicationBusinessRules.BaseEffect(objectPointer);
-            return __result;
+            return objectPointer == System.IntPtr.Zero ? null : new ST.Effects.ApplicationBusinessRules.BaseEffect(objectPointer);
         }
         set
         {
@@ -270,8 +256,7 @@ public class EffectSettings2D : UnityEngine.ScriptableObject
         get
         {
             System.IntPtr fieldPtr = this.Pointer + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ST.Effects.FrameworksAndDrivers.EffectSettings2D.NativeFieldInfoPtr_isProjectile);
-            var __value = *(bool*)fieldPtr;
-            return __value;
+            return *(bool*)fieldPtr;
         }
         set
         {
@@ -287,8 +272,7 @@ public class EffectSettings2D : UnityEngine.ScriptableObject
         get
         {
             System.IntPtr fieldPtr = this.Pointer + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ST.Effects.FrameworksAndDrivers.EffectSettings2D.NativeFieldInfoPtr_useTargeting);
-            var __value = *(bool*)fieldPtr;
-            return __value;
+            return *(bool*)fieldPtr;
         }
         set
         {
@@ -305,8 +289,7 @@ public class EffectSettings2D : UnityEngine.ScriptableObject
             // This reads the three floats of the Vector3 as one copy. To change the offset, assign
             // a whole new vector, because changing a component of the returned copy does not write
             // back.
-            var __value = *(UnityEngine.Vector3*)fieldPtr;
-            return __value;
+            return *(UnityEngine.Vector3*)fieldPtr;
         }
         set
         {
@@ -320,8 +303,7 @@ public class EffectSettings2D : UnityEngine.ScriptableObject
         get
         {
             System.IntPtr fieldPtr = this.Pointer + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ST.Effects.FrameworksAndDrivers.EffectSettings2D.NativeFieldInfoPtr_leftUpOffset);
-            var __value = *(UnityEngine.Vector3*)fieldPtr;
-            return __value;
+            return *(UnityEngine.Vector3*)fieldPtr;
         }
         set
         {
@@ -339,8 +321,7 @@ public class EffectSettings2D : UnityEngine.ScriptableObject
         {
             System.IntPtr fieldPtr = this.Pointer + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ST.Effects.FrameworksAndDrivers.EffectSettings2D.NativeFieldInfoPtr__cachedEffectPositioning);
             System.IntPtr objectPointer = *(System.IntPtr*)fieldPtr;
-            var __result = objectPointer == System.IntPtr.Zero ? null : new ST.Effects.FrameworksAndDrivers.IEffectPositioning(objectPointer);
-            return __result;
+            return objectPointer == System.IntPtr.Zero ? null : new ST.Effects.FrameworksAndDrivers.IEffectPositioning(objectPointer);
         }
         set
         {
@@ -355,8 +336,7 @@ public class EffectSettings2D : UnityEngine.ScriptableObject
         {
             System.IntPtr fieldPtr = this.Pointer + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ST.Effects.FrameworksAndDrivers.EffectSettings2D.NativeFieldInfoPtr__cachedEffectStore);
             System.IntPtr objectPointer = *(System.IntPtr*)fieldPtr;
-            var __result = objectPointer == System.IntPtr.Zero ? null : new ST.Effects.ApplicationBusinessRules.IEffectStore(objectPointer);
-            return __result;
+            return objectPointer == System.IntPtr.Zero ? null : new ST.Effects.ApplicationBusinessRules.IEffectStore(objectPointer);
         }
         set
         {
