@@ -28,7 +28,7 @@ public class SingleEffectStore : Il2CppSystem.Object
         // The native constructor runs on an object already allocated by the chained constructor
         // above, so the wrapper and the game object share one pointer. Only the effect pointer
         // goes in the argument slot, and a null effect is passed as zero.
-        nint returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(SingleEffectStore.NativeMethodInfoPtr__ctor_Public_Void_BaseEffect_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(SingleEffectStore.NativeMethodInfoPtr__ctor_Public_Void_BaseEffect_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
         // Converts any exception thrown inside the game into a managed one before the constructor
         // returns.
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
