@@ -57,8 +57,8 @@ public class HitEffectSettings : ScriptableObject
         get
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ID_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ret);
-            Il2CppException.RaiseExceptionIfNecessary(ret);
+            IntPtr returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ID_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             // The runtime returns the int boxed, so it is unboxed before reading.
             return *(int*)IL2CPP.il2cpp_object_unbox(returned);
         }
@@ -71,8 +71,8 @@ public class HitEffectSettings : ScriptableObject
         get
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_HitEffect_Public_get_BaseEffect_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ret);
-            Il2CppException.RaiseExceptionIfNecessary(ret);
+            nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_HitEffect_Public_get_BaseEffect_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             BaseEffect result;
             if (value != 0)
             {
@@ -93,8 +93,8 @@ public class HitEffectSettings : ScriptableObject
     {
         // The chained constructor allocates the native object; this then runs the native
         // constructor on it.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ret);
-        Il2CppException.RaiseExceptionIfNecessary(ret);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     static HitEffectSettings()
