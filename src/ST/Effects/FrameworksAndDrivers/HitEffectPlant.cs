@@ -65,18 +65,18 @@ public class HitEffectPlant : Il2CppSystem.Object
         {
             // Field address is the object pointer plus the offset looked up from the field handle
             // resolved in the static constructor.
-            var __fieldField = (Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__parent));
-            var __fieldValue = *(nint*)__fieldField;
+            var __fieldAddress = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__parent);
+            var __fieldValue = *(nint*)__fieldAddress;
             // A zero pointer maps to null; any other value gets a new wrapper each time, so two
             // reads do not give the same managed instance.
             return __fieldValue == 0 ? null : new global::UnityEngine.Transform(__fieldValue);
         }
         set
         {
-            var __fieldPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            var __thisPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // The write goes through the native GC write barrier so the native collector tracks
             // the new reference; a plain pointer store would skip that.
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(__fieldPtr, __fieldPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__parent), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(__thisPtr, __thisPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__parent), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -86,14 +86,14 @@ public class HitEffectPlant : Il2CppSystem.Object
     {
         get
         {
-            var __fieldField = (Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__diContainer));
-            var __fieldValue = *(nint*)__fieldField;
+            var __fieldAddress = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__diContainer);
+            var __fieldValue = *(nint*)__fieldAddress;
             return __fieldValue == 0 ? null : new global::Zenject.DiContainer(__fieldValue);
         }
         set
         {
-            var __fieldPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(__fieldPtr, __fieldPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__diContainer), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+            var __thisPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(__thisPtr, __thisPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__diContainer), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -107,14 +107,14 @@ public class HitEffectPlant : Il2CppSystem.Object
     {
         get
         {
-            var __fieldField = (Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__hitEffectPools));
-            var __fieldValue = *(nint*)__fieldField;
+            var __fieldAddress = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__hitEffectPools);
+            var __fieldValue = *(nint*)__fieldAddress;
             return __fieldValue == 0 ? null : new global::Il2CppSystem.Collections.Generic.Dictionary<int, global::ST.Effects.FrameworksAndDrivers.HitEffectPool>(__fieldValue);
         }
         set
         {
-            var __fieldPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(__fieldPtr, __fieldPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__hitEffectPools), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+            var __thisPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(__thisPtr, __thisPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__hitEffectPools), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
