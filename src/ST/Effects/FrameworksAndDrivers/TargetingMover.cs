@@ -20,11 +20,11 @@ public class TargetingMover : MonoBehaviour
 		// The result is discarded. The call only makes the method fail early when this proxy has
 		// no native object, before anything is invoked.
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr;
-		IL2CPP.il2cpp_runtime_invoke(TargetingMover.NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+		IntPtr exception;
+		IL2CPP.il2cpp_runtime_invoke(TargetingMover.NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 		// Native exceptions come back through the out pointer rather than propagating. This
 		// rethrows them on the managed side.
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	[CallerCount(0)]
@@ -32,22 +32,22 @@ public class TargetingMover : MonoBehaviour
 	public unsafe void FixedUpdate()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr;
-		IL2CPP.il2cpp_runtime_invoke(TargetingMover.NativeMethodInfoPtr_FixedUpdate_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IntPtr exception;
+		IL2CPP.il2cpp_runtime_invoke(TargetingMover.NativeMethodInfoPtr_FixedUpdate_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	[CallerCount(0)]
 	public static unsafe Vector3 GetRotatedVector(Vector3 current, Vector3 target, float maxDegreesDelta)
 	{
-		IntPtr intPtr;
+		IntPtr exception;
 		IntPtr* ptr = stackalloc IntPtr[3];
 		*ptr = (IntPtr)(&current);
 		ptr[1] = (IntPtr)(&target);
 		ptr[2] = (IntPtr)(&maxDegreesDelta);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(TargetingMover.NativeMethodInfoPtr_GetRotatedVector_Private_Static_Vector3_Vector3_Vector3_Single_0, IntPtr.Zero, (void**)ptr, out intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
-		return *(Vector3*)IL2CPP.il2cpp_object_unbox(intPtr2);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(TargetingMover.NativeMethodInfoPtr_GetRotatedVector_Private_Static_Vector3_Vector3_Vector3_Single_0, IntPtr.Zero, (void**)ptr, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
+		return *(Vector3*)IL2CPP.il2cpp_object_unbox(result);
 	}
 
 	[CallerCount(1)]
@@ -55,12 +55,12 @@ public class TargetingMover : MonoBehaviour
 	public unsafe float GetCurrentSpeed()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(TargetingMover.NativeMethodInfoPtr_GetCurrentSpeed_Private_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IntPtr exception;
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(TargetingMover.NativeMethodInfoPtr_GetCurrentSpeed_Private_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// The native call returns a boxed float. Unboxing gives a pointer to the raw value, which
 		// is read directly.
-		return *(float*)IL2CPP.il2cpp_object_unbox(intPtr2);
+		return *(float*)IL2CPP.il2cpp_object_unbox(result);
 	}
 
 	[CallerCount(0)]
@@ -68,13 +68,13 @@ public class TargetingMover : MonoBehaviour
 	public virtual unsafe void Initialize(EffectCreationData effectCreationData)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr;
+		IntPtr exception;
 		// The invoke takes an array of pointers to arguments. Here it has one slot, filled with a
 		// pointer to the unboxed EffectCreationData data rather than the object pointer.
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(effectCreationData));
-		IL2CPP.il2cpp_runtime_invoke(TargetingMover.NativeMethodInfoPtr_Initialize_Public_Virtual_Final_New_Void_EffectCreationData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IL2CPP.il2cpp_runtime_invoke(TargetingMover.NativeMethodInfoPtr_Initialize_Public_Virtual_Final_New_Void_EffectCreationData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	/// <summary>
@@ -85,9 +85,9 @@ public class TargetingMover : MonoBehaviour
 	[CachedScanResults(RefRangeStart = 19025, RefRangeEnd = 19315, XrefRangeStart = 19025, XrefRangeEnd = 19315, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe TargetingMover() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<TargetingMover>.NativeClassPtr))
 	{
-		IntPtr intPtr;
-		IL2CPP.il2cpp_runtime_invoke(TargetingMover.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IntPtr exception;
+		IL2CPP.il2cpp_runtime_invoke(TargetingMover.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	/// <summary>
